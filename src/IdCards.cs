@@ -3,7 +3,6 @@ namespace VelraTro.BIS.SubscriberModel
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// Identity-card data for one person, extended by Personnels and ProjectPersonnels so that

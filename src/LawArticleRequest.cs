@@ -2,7 +2,6 @@ namespace VelraTro.BIS.SubscriberModel
 {
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// Legal information article. Attachments can hold several files in one string. RegionId is the

@@ -2,7 +2,6 @@ namespace VelraTro.BIS.SubscriberModel
 {
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// Category of legal articles arranged as a tree. ParentId and Level place a category within

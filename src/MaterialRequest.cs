@@ -2,7 +2,6 @@ namespace VelraTro.BIS.SubscriberModel
 {
     using System;
     using System.ComponentModel;
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// Stock record for one material within one project of one company. SurplusAmount is the stock

@@ -3,7 +3,6 @@ namespace VelraTro.BIS.SubscriberModel
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// Company (owner) record. ShortName must be between 4 and 10 characters under StringLength.

@@ -3,8 +3,6 @@ namespace VelraTro.BIS.SubscriberModel
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using VelraTro.IoT.ClientModel.DNT;
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// Site inspection problem. ProjectId is a string here, while other models in this set use

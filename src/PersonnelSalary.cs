@@ -3,7 +3,6 @@ namespace VelraTro.BIS.SubscriberModel
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// Payroll batch for one month. It wraps one PersonnelSalaryInfo entry per worker, tagged with

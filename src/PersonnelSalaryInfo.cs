@@ -3,7 +3,6 @@ namespace VelraTro.BIS.SubscriberModel
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// Pay line for one worker in one team and company. SalariesPayable is the amount due and

@@ -2,7 +2,6 @@ namespace VelraTro.BIS.SubscriberModel
 {
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// Request to set the status of a worker's membership in the team given by TeamId.

@@ -3,7 +3,6 @@ namespace VelraTro.BIS.SubscriberModel
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// Attendance of one worker at one training, with check-in and check-out times.

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using VelraTro.IoT.ClientModel.System;
 
 namespace VelraTro.BIS.SubscriberModel
 {

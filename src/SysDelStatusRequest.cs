@@ -2,7 +2,6 @@ namespace VelraTro.BIS.SubscriberModel
 {
     using System.ComponentModel;
 
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// Request to flag records under an owner or project as deleted or not deleted.

@@ -2,7 +2,6 @@ using System.ComponentModel;
 
 namespace VelraTro.BIS.SubscriberModel
 {
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// One stage of a staged rule, covering values from StartVal to EndVal.

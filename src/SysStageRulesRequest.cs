@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using VelraTro.IoT.ClientModel.System;
 
 namespace VelraTro.BIS.SubscriberModel
 {

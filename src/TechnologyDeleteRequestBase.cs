@@ -2,7 +2,6 @@ namespace VelraTro.BIS.SubscriberModel
 {
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using VelraTro.IoT.ClientModel.System;
 
     /// <summary>
     /// Base for delete requests, scoped by company id and a string project id.

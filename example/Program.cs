@@ -27,14 +27,8 @@ namespace VelraTro.BIS.SubscriberModel.Example
             return context.ModelState.SelectMany(entry => entry.Value.Errors.Select(error => $"{entry.Key}: {error.ErrorMessage}"));
         }
 
-        public static int Main(string[] args)
+        public static void Main(string[] args)
         {
-            if (args.Length != 1)
-            {
-                Console.Error.WriteLine("usage: dotnet run --project example -- <model, e.g. Owners or Cache.Device> < model.json");
-                return 2;
-            }
-
             var type = typeof(Owners).Assembly.GetType("VelraTro.BIS.SubscriberModel." + args[0], throwOnError: true);
             var model = JsonConvert.DeserializeObject(Console.In.ReadToEnd(), type);
             foreach (var error in Validate(model))
@@ -43,7 +37,6 @@ namespace VelraTro.BIS.SubscriberModel.Example
             }
 
             Console.WriteLine(JsonConvert.SerializeObject(model, Formatting.Indented));
-            return 0;
         }
     }
 }

@@ -19,7 +19,7 @@ namespace VelraTro.BIS.SubscriberModel
         /// <summary>
         /// 企业简称
         /// </summary>
-        [DisplayName("企业简称"), Required(ErrorMessage = "{0}不能为空"), StringLength(10, MinimumLength = 4, ErrorMessage = "{0}的长度在6至10个字之间")]
+        [DisplayName("企业简称"), Required(ErrorMessage = "{0}不能为空"), StringLength(10, MinimumLength = 4, ErrorMessage = "{0}的长度在4至10个字之间")]
         public string ShortName { get; set; }
 
         /// <summary>

@@ -17,9 +17,9 @@ namespace VelraTro.BIS.SubscriberModel
         public string Code { get; set; }
 
         /// <summary>
-        /// 项目名称
+        /// 班组名称
         /// </summary>
-        [DisplayName("项目名称"), Required(ErrorMessage = "{0}不能为空")]
+        [DisplayName("班组名称"), Required(ErrorMessage = "{0}不能为空")]
         public string Name { get; set; }
 
         /// <summary>

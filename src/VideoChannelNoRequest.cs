@@ -21,8 +21,8 @@ namespace VelraTro.BIS.SubscriberModel
         public int ChannelNo { get; set; }
 
         /// <summary>
-        /// A reference type, so a missing position fails validation. Its own members are only
-        /// checked if the validator recurses into nested objects.
+        /// An enum, so a missing position binds as 0, which matches no member, and still satisfies
+        /// [Required].
         /// </summary>
         [DisplayName("监控设备位置")]
         [Required(ErrorMessage = "{0}不能为空")]

@@ -16,12 +16,13 @@ namespace VelraTro.BIS.SubscriberModel.Tests
             Program.Validate(JsonConvert.DeserializeObject<T>(json)).OrderBy(error => error).ToArray();
 
         [Fact]
-        public void Owners_NeedsNameCodeOutIdAndAShortNameOfFourToTenCharacters()
+        public void MasterData_OwnersNeedAShortNameOfFourToTenCharactersAndTeamsNameTheirOwnName()
         {
             Assert.Equal(
-                new[] { "Code: 统一社会信用代码不能为空", "Name: 企业名称不能为空", "OutId: 外部ID不能为空", "ShortName: 企业简称的长度在6至10个字之间" },
+                new[] { "Code: 统一社会信用代码不能为空", "Name: 企业名称不能为空", "OutId: 外部ID不能为空", "ShortName: 企业简称的长度在4至10个字之间" },
                 Errors<Owners>("{\"ShortName\":\"ab\"}"));
             Assert.Empty(Errors<Owners>("{\"OutId\":\"o1\",\"Name\":\"n\",\"Code\":\"c\",\"ShortName\":\"abcd\"}"));
+            Assert.Contains("Name: 班组名称不能为空", Errors<Teams>("{\"OutId\":\"t1\"}"));
         }
 
         [Fact]
